@@ -6,3 +6,5 @@ PlugInSample.dll: src/PlugInSample.cs stubs/IPlugIn.cs
 	$(CS) -r:PlugInSample.dll -out:$@ $<
 test: Tests.exe
 	xvfb-run -a mono $<
+run: Host.exe
+	mono $<
